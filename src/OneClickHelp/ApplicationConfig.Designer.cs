@@ -357,7 +357,6 @@ namespace AppConfig.OneClickHelp
         //
         public ApplicationConfig(string fileName)
         {
-            IsDirty = false;                        // Mark file as non-dirty
             _fileName = fileName;                   // Save file name for future changes
 
             string defSetting = BorlasRetail.Common.Logger.Wrapper.ProjectFile;
@@ -418,6 +417,44 @@ namespace AppConfig.OneClickHelp
             Mru0 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
                 "Mru0", 
                 "appSettings");
+
+            Mru1 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
+                "Mru1", 
+                "appSettings");
+
+            Mru2 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
+                "Mru2", 
+                "appSettings");
+
+            Mru3 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
+                "Mru3", 
+                "appSettings");
+
+            Mru4 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
+                "Mru4", 
+                "appSettings");
+
+            Mru5 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
+                "Mru5", 
+                "appSettings");
+
+            Mru6 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
+                "Mru6", 
+                "appSettings");
+
+            Mru7 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
+                "Mru7", 
+                "appSettings");
+
+            Mru8 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
+                "Mru8", 
+                "appSettings");
+
+            Mru9 = BorlasRetail.Common.Logger.Wrapper.GetValueFromAppConfig(
+                "Mru9", 
+                "appSettings");
+
+            IsDirty = false;                        // Mark file as non-dirty
 
             BorlasRetail.Common.Logger.Wrapper.ProjectFile = defSetting;
         }
@@ -510,6 +547,15 @@ namespace AppConfig.OneClickHelp
                 case "Obfuscation":
                     BorlasRetail.Common.Logger.Wrapper.SaveValueToAppConfig(
                         "Obfuscation", 
+                        value, 
+                        "appSettings",
+                        "String",
+                        "");
+                    break;
+
+                case "WordFilesFilter":
+                    BorlasRetail.Common.Logger.Wrapper.SaveValueToAppConfig(
+                        "WordFilesFilter", 
                         value, 
                         "appSettings",
                         "String",
