@@ -469,8 +469,7 @@ namespace AppConfig.OneClickHelp
             string defSetting = BorlasRetail.Common.Logger.Wrapper.ProjectFile;
             BorlasRetail.Common.Logger.Wrapper.ProjectFile = _fileName;
 
-            string key = keyName;
-            switch (key)
+            switch (keyName)
             {
                 case "OneclickHelpTop":
                     BorlasRetail.Common.Logger.Wrapper.SaveValueToAppConfig(
